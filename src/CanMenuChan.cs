@@ -21,7 +21,7 @@ public class CanMenuChan : MonoBehaviour {
 		if(GUI.Button( new Rect(Screen.width*Button3Pos.x-Button3Size.x/2,
 			Screen.height*Button3Pos.y-Button3Size.y/2,
 			Button3Size.x,
-			Button2Size.y), "Menu")){Application.LoadLevel("Chan01");}
+			Button2Size.y), "Menu")){Application.LoadLevel("ChanMenu");}
 		// Exit calls Application.Quit, which does nothing in the editor.
 		if(GUI.Button( new Rect(Screen.width*Button1Pos.x-Button1Size.x/2,
 			Screen.height*Button1Pos.y-Button1Size.y/2,
