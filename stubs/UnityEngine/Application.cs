@@ -36,7 +36,6 @@ namespace UnityEngine {
 		static Dictionary<string, int> values;
 
 		public static string path {
-			get { return file; }
 			set { file = value; values = null; }
 		}
 

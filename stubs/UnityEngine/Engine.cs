@@ -8,10 +8,10 @@ using System.Reflection;
 
 namespace UnityEngine {
 	public static class Engine {
-		public const float frameTime = 0.02f;
+		const float frameTime = 0.02f;
 		public static readonly Dictionary<string, Action> levels = new Dictionary<string, Action>();
 		public static readonly List<GameObject> objects = new List<GameObject>();
-		public static float time;
+		static float time;
 		static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
 		static readonly List<KeyValuePair<IEnumerator, float>> coroutines = new List<KeyValuePair<IEnumerator, float>>();
 
