@@ -16,12 +16,11 @@ public class CanMenuChan : MonoBehaviour {
 	void OnGUI() {
 		GUI.skin = StartSkin;
 		// Menu button centred on Button3Pos as a screen fraction; x is Screen.width*0.89 minus
-		// half of 80. Its height reads Button2Size.y, so resizing Button3Size alone leaves the
-		// height unchanged.
+		// half of 80; its size is Button3Size.
 		if(GUI.Button( new Rect(Screen.width*Button3Pos.x-Button3Size.x/2,
 			Screen.height*Button3Pos.y-Button3Size.y/2,
 			Button3Size.x,
-			Button2Size.y), "Menu")){Application.LoadLevel("ChanMenu");}
+			Button3Size.y), "Menu")){Application.LoadLevel("ChanMenu");}
 		// Exit calls Application.Quit, which does nothing in the editor.
 		if(GUI.Button( new Rect(Screen.width*Button1Pos.x-Button1Size.x/2,
 			Screen.height*Button1Pos.y-Button1Size.y/2,
