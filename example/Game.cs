@@ -21,7 +21,7 @@ public static class Game {
 
 	/// <summary>Fills the scene table, loads the level and shows its screen.</summary>
 	public static void Open(string level) {
-		Level("Start", () => new GameObject("menu").AddComponent(typeof(d)));
+		Level("Start", () => new GameObject("menu").AddComponent(typeof(StartMenu)));
 		Level("PlayMenu", () => new GameObject("menu").AddComponent(typeof(PlayMenu)));
 		Level("ChanMenu", () => new GameObject("menu").AddComponent(typeof(ChanMenu)));
 		Level("Info", () => new GameObject("menu").AddComponent(typeof(Info)));

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class d : MonoBehaviour {
+public class StartMenu : MonoBehaviour {
 
 	public Vector2 Button1Pos = new Vector2(0.5f,0.5f) ;
 	public Vector2 Button1Size = new Vector2(0.5f, 0.5f) ;
