@@ -15,8 +15,7 @@ public bool teeth01;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown11 == s && teeth01 == false){
+	if(touchh.Teethdown11 == true && teeth01 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

@@ -15,8 +15,7 @@ public bool teeth02;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown22 == s && teeth02 == false){
+	if(touchh.Teethdown22 == true && teeth02 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

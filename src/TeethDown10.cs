@@ -15,8 +15,7 @@ public bool teeth10;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown100 == s && teeth10 == false){
+	if(touchh.Teethdown100 == true && teeth10 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

@@ -15,8 +15,7 @@ public bool teeth11;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown111 == s && teeth11 == false){
+	if(touchh.Teethdown111 == true && teeth11 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

@@ -15,8 +15,7 @@ public bool teeth03;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown33 == s && teeth03 == false){
+	if(touchh.Teethdown33 == true && teeth03 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

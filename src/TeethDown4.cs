@@ -15,8 +15,7 @@ public bool teeth04;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown44 == s && teeth04 == false){
+	if(touchh.Teethdown44 == true && teeth04 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

@@ -15,8 +15,7 @@ public bool teeth05;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown55 == s && teeth05 == false){
+	if(touchh.Teethdown55 == true && teeth05 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

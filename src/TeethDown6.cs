@@ -15,8 +15,7 @@ public bool teeth06;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown66 == s && teeth06 == false){
+	if(touchh.Teethdown66 == true && teeth06 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

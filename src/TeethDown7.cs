@@ -15,8 +15,7 @@ public bool teeth07;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown77 == s && teeth07 == false){
+	if(touchh.Teethdown77 == true && teeth07 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

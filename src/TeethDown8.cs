@@ -15,8 +15,7 @@ public bool teeth08;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown88 == s && teeth08 == false){
+	if(touchh.Teethdown88 == true && teeth08 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

@@ -15,8 +15,7 @@ public bool teeth09;
 	// Update is called once per frame
 	void Update () {
 		
-	bool s	= true;
-	if(touchh.Teethdown99 == s && teeth09 == false){
+	if(touchh.Teethdown99 == true && teeth09 == false){
 		
 		animation.Play();
 		// Latches so later frames with the flag still set do not restart the animation.

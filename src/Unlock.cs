@@ -30,13 +30,12 @@ public class Unlock : MonoBehaviour {
 		/// </summary>
 		void OnGUI (){		
 	
-	bool m = true;
 
 	GUI.skin = StartSkin;
 	// Targets are hard coded here: 5 wins for challenges 1 to 3, 10 for 4 and 5, 15 for 6, 20 for
 	// 7 and 8. Changing a WinWin WinCanGo in the inspector without matching this value means the
 	// screen never appears, since the test is for equality.
-	if(PlayMenu.levelcango == 9 && WinWin.C1Wins == 5 && ChanTouch.winunlock == m){
+	if(PlayMenu.levelcango == 9 && WinWin.C1Wins == 5 && ChanTouch.winunlock == true){
 	
 	if(GUI.Button(new Rect(Screen.width * Button1Pos.x - Button1Size.x / 2, Screen.height * Button1Pos.y - Button1Size.y /2 ,Button1Size.x , Button1Size.y),"Complete!!!  Back")){
 		print ("go");
@@ -54,7 +53,7 @@ public class Unlock : MonoBehaviour {
 	}
 		
 		GUI.skin = StartSkin;
-		if(PlayMenu.levelcango == 10 && WinWin2.C2Wins == 5 && ChanTouch.winunlock == m){
+		if(PlayMenu.levelcango == 10 && WinWin2.C2Wins == 5 && ChanTouch.winunlock == true){
 			
 		if(GUI.Button(new Rect(Screen.width * Button1Pos.x - Button1Size.x / 2, Screen.height * Button1Pos.y - Button1Size.y /2 ,Button1Size.x , Button1Size.y),"Complete!!!  Back")){
 			print ("go");
@@ -71,7 +70,7 @@ public class Unlock : MonoBehaviour {
 		}
 		
 		GUI.skin = StartSkin;
-		if(PlayMenu.levelcango == 11 && WinWin3.C3Wins == 5 && ChanTouch.winunlock == m){
+		if(PlayMenu.levelcango == 11 && WinWin3.C3Wins == 5 && ChanTouch.winunlock == true){
 			
 		if(GUI.Button(new Rect(Screen.width * Button1Pos.x - Button1Size.x / 2, Screen.height * Button1Pos.y - Button1Size.y /2 ,Button1Size.x , Button1Size.y),"Complete!!!  Back")){
 			print ("go");
@@ -89,7 +88,7 @@ public class Unlock : MonoBehaviour {
 		
 		GUI.skin = StartSkin;
 		// Challenge 4 needs 10 wins.
-		if(PlayMenu.levelcango == 12 && WinWin4.C4Wins == 10  && ChanTouch.winunlock == m){
+		if(PlayMenu.levelcango == 12 && WinWin4.C4Wins == 10  && ChanTouch.winunlock == true){
 		
 		if(GUI.Button(new Rect(Screen.width * Button1Pos.x - Button1Size.x / 2, Screen.height * Button1Pos.y - Button1Size.y /2 ,Button1Size.x , Button1Size.y),"Complete!!!  Back")){
 			print ("go");
@@ -106,7 +105,7 @@ public class Unlock : MonoBehaviour {
 		}
 		
 		GUI.skin = StartSkin;
-		if(PlayMenu.levelcango == 13 && WinWin5.C5Wins == 10 && ChanTouch.winunlock == m){
+		if(PlayMenu.levelcango == 13 && WinWin5.C5Wins == 10 && ChanTouch.winunlock == true){
 		
 		if(GUI.Button(new Rect(Screen.width * Button1Pos.x - Button1Size.x / 2, Screen.height * Button1Pos.y - Button1Size.y /2 ,Button1Size.x , Button1Size.y),"Complete!!!  Back")){
 			print ("go");
@@ -124,7 +123,7 @@ public class Unlock : MonoBehaviour {
 		
 		GUI.skin = StartSkin;
 		// Challenge 6 needs 15 wins.
-		if(PlayMenu.levelcango == 14 && WinWin6.C6Wins == 15 && ChanTouch.winunlock == m){
+		if(PlayMenu.levelcango == 14 && WinWin6.C6Wins == 15 && ChanTouch.winunlock == true){
 		
 		if(GUI.Button(new Rect(Screen.width * Button1Pos.x - Button1Size.x / 2, Screen.height * Button1Pos.y - Button1Size.y /2 ,Button1Size.x , Button1Size.y),"Complete!!!  Back")){
 			print ("go");
@@ -142,7 +141,7 @@ public class Unlock : MonoBehaviour {
 		
 		GUI.skin = StartSkin;
 		// Challenge 7 needs 20 wins.
-		if(PlayMenu.levelcango == 15 && WinWin7.C7Wins == 20 && ChanTouch.winunlock == m){
+		if(PlayMenu.levelcango == 15 && WinWin7.C7Wins == 20 && ChanTouch.winunlock == true){
 		
 		if(GUI.Button(new Rect(Screen.width * Button1Pos.x - Button1Size.x / 2, Screen.height * Button1Pos.y - Button1Size.y /2 ,Button1Size.x , Button1Size.y),"Complete!!!  Back")){
 			print ("go");
@@ -159,7 +158,7 @@ public class Unlock : MonoBehaviour {
 		}
 		
 		GUI.skin = StartSkin;
-		if(PlayMenu.levelcango == 16 && WinWin8.C8Wins == 20 && ChanTouch.winunlock == m){
+		if(PlayMenu.levelcango == 16 && WinWin8.C8Wins == 20 && ChanTouch.winunlock == true){
 		
 		if(GUI.Button(new Rect(Screen.width * Button1Pos.x - Button1Size.x / 2, Screen.height * Button1Pos.y - Button1Size.y /2 ,Button1Size.x , Button1Size.y),"Complete!!!  Back")){
 			print ("go");

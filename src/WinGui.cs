@@ -13,9 +13,8 @@ public class WinGui : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		bool Winner01 = true;
 	
-	if(ChanTouch.winguia == Winner01){
+	if(ChanTouch.winguia == true){
 		
 		animation.Play();
 		

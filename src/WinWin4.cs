@@ -18,11 +18,10 @@ public class WinWin4 : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		bool Winner01 = true;		
 		
 		guiText.text = "Win" + 	WinCanGo + "/" + C4Wins;
 		
-		if(ChanTouch.winsok == Winner01){
+		if(ChanTouch.winsok == true){
 		
 	
 		// Clearing winsok consumes the win so it is counted once per event.

@@ -18,12 +18,11 @@ public class WinWin6 : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		bool Winner01 = true;
 				
 		
 		guiText.text = "Win" + 	WinCanGo + "/" + C6Wins;
 		
-		if(ChanTouch.winsok == Winner01){
+		if(ChanTouch.winsok == true){
 		
 	
 		// Clearing winsok consumes the win so it is counted once per event.
