@@ -5,12 +5,12 @@ using UnityEngine;
 /// </summary>
 public class Ran : MonoBehaviour {
 
-	public int testtest;
+	public int Number;
 	// Use this for initialization
 	void Start () {
 		// The int overload excludes the maximum, so the result is 1 to 9.
-		testtest = Random.Range(1,10);
-		print (testtest);
+		Number = Random.Range(1,10);
+		print (Number);
 	}
 	
 	// Update is called once per frame

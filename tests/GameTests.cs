@@ -210,8 +210,8 @@ public class GameTests : IDisposable {
 	[Fact]
 	public void EffectsShakeTheCameraSetSpeedsVibrateAndDrawANumber() {
 		string text = Play("croy", Enumerable.Repeat("teeth1", 10).ToArray());
-		Assert.InRange(Find<Ran>().testtest, 1, 9);
-		Assert.Contains("log: " + Find<Ran>().testtest, text);
+		Assert.InRange(Find<Ran>().Number, 1, 9);
+		Assert.Contains("log: " + Find<Ran>().Number, text);
 		Assert.Equal(10, Count(text, "log: Woop"));
 		Assert.Equal(10, Count(text, "vibrate"));
 		Assert.InRange(Find<Camera>().transform.eulerAngles.x, 2f, 6.01f);
